@@ -2,8 +2,6 @@ using System;
 using System.Reflection;
 using BepInEx;
 using HarmonyLib;
-using HarmonyLib.Tools;
-using GameNetcodeStuff;
 using UnityEngine;
 
 namespace TerminalTranslator.Patches

@@ -1,10 +1,7 @@
 using System;
 using System.Reflection;
 using BepInEx;
-using BepInEx.Configuration;
 using HarmonyLib;
-using HarmonyLib.Tools;
-using GameNetcodeStuff;
 using UnityEngine;
 
 namespace TerminalTranslator.Patches

@@ -1,0 +1,17 @@
+// Stand-in for the Unity engine's base classes. The engine is not on this machine; these are
+// plain classes with only the members the plug-in and the other stand-ins use.
+namespace UnityEngine
+{
+    public class Object
+    {
+        public string name { get; set; }
+    }
+
+    public class MonoBehaviour : Object
+    {
+    }
+
+    public class ScriptableObject : Object
+    {
+    }
+}
