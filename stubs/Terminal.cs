@@ -20,6 +20,12 @@ public class Terminal : MonoBehaviour
 
     public List<TerminalNode> nodes = new List<TerminalNode>();
 
+    // The game keeps its error pages as fixed nodes and returns the same one every time.
+    private readonly TerminalNode noObjectNode = new TerminalNode
+    {
+        displayText = "[There was no object supplied with the action, or your word was typed incorrectly or does not exist.]"
+    };
+
     public void OnSubmit()
     {
         LoadNewNode(ParsePlayerSentence());
@@ -36,10 +42,7 @@ public class Terminal : MonoBehaviour
     {
         string typed = screenText.text.Substring(screenText.text.Length - textAdded);
         TerminalNode found = nodes.Find(n => string.Equals(n.name, typed, StringComparison.OrdinalIgnoreCase));
-        return found ?? new TerminalNode
-        {
-            displayText = "[There was no object supplied with the action, or your word was typed incorrectly or does not exist.]"
-        };
+        return found ?? noObjectNode;
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

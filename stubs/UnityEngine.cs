@@ -5,6 +5,11 @@ namespace UnityEngine
     public class Object
     {
         public string name { get; set; }
+
+        public static T Instantiate<T>(T original) where T : Object
+        {
+            return (T)original.MemberwiseClone();
+        }
     }
 
     public class MonoBehaviour : Object

@@ -20,7 +20,10 @@ namespace RussianTranslateTerminal.Tests
         [Fact]
         public void Translate_ShowsTheCreditsPage()
         {
-            Assert.Contains("Добро пожаловать в раздел информации о переводе.", PluginHost.Type("Translate"));
+            var terminal = new Terminal();
+            Assert.Contains("Добро пожаловать в раздел информации о переводе.", PluginHost.Submit(terminal, "Translate"));
+            // The game's node for the typed word is shared, so a later mistyped word keeps its own page.
+            Assert.StartsWith("[Действие не сопровождает никакого объекта", PluginHost.Submit(terminal, "translat"));
         }
 
         [Fact]

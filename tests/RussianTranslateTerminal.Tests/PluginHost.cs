@@ -34,6 +34,11 @@ namespace RussianTranslateTerminal.Tests
         {
             var terminal = new Terminal();
             terminal.nodes.AddRange(nodes);
+            return Submit(terminal, command);
+        }
+
+        public static string Submit(Terminal terminal, string command)
+        {
             terminal.screenText.text += command;
             terminal.textAdded = command.Length;
             terminal.OnSubmit();

@@ -7,8 +7,8 @@ using UnityEngine;
 namespace TerminalTranslator.Patches
 {
     /// <summary>
-    /// Runs after Terminal.ParsePlayerSentence and may swap the display text of the node it
-    /// returned.
+    /// Runs after Terminal.ParsePlayerSentence and may swap the node it returned for a copy with
+    /// other display text.
     /// </summary>
     [HarmonyPatch(typeof(Terminal), "ParsePlayerSentence")]
     class TerminalParsePatch
@@ -22,6 +22,8 @@ namespace TerminalTranslator.Patches
             // The match ignores case but not surrounding spaces.
             if (textAdded.ToLower() == "translate")
             {
+                // The game's node is shared, so a copy carries the placeholder.
+                __result = UnityEngine.Object.Instantiate(__result);
                 __result.displayText = "[translate]";
             }
         }
