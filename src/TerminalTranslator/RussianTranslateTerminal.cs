@@ -28,7 +28,7 @@ namespace TerminalTranslator
             // "[planetTime]". Those placeholders exist only in the raw text and have already been
             // filled in within modifiedDisplayText. The checks run top to bottom, and the first
             // placeholder found decides which single list translator runs.
-            string displayText = node.displayText.ToString();
+            string displayText = node.displayText;
                 // This adds a ">TRANSLATE" entry to the other-commands page by inserting it after
                 // a full stop followed by two blank lines. string.Replace rewrites every
                 // occurrence of that sequence, not just the first. The single & evaluates both
